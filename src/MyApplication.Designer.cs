@@ -27,7 +27,7 @@ namespace Simple_Wizard.My {
 
         [global::System.Diagnostics.DebuggerStepThrough()]
         protected override void OnCreateMainForm() {
-            this.MainForm = ((global::System.Windows.Forms.Form)(Simple_Wizard.My.MyProject.Forms.frmWizard));
+            this.MainForm = Simple_Wizard.My.MyProject.Forms.frmWizard;
         }
     }
 }
